@@ -49,8 +49,8 @@ namespace GeneXus.Programs
 			edtRepTotMntRetenido_Internalname = "REPTOTMNTRETENIDO_"+sGXsfl_91_idx;
 			edtRepTotMntCredFisc_Internalname = "REPTOTMNTCREDFISC_"+sGXsfl_91_idx;
 			// Each control's enabled state comes back from a posted "<NAME>_<suffix>Enabled"
-			// field. The value is parsed with comma as thousands separator and period as decimal
-			// point, then truncated to int.
+			// field. The value is parsed with comma as decimal point and period as thousands
+			// separator, then truncated to int.
 			edtRepFecha_Enabled = (int)(context.localUtil.CToN( cgiGet( "REPFECHA_"+sGXsfl_91_idx+"Enabled"), ",", "."));
 			edtRepCodSuc_Enabled = (int)(context.localUtil.CToN( cgiGet( "REPCODSUC_"+sGXsfl_91_idx+"Enabled"), ",", "."));
 			edtRepIndPagCta3ros_Enabled = (int)(context.localUtil.CToN( cgiGet( "REPINDPAGCTA3ROS_"+sGXsfl_91_idx+"Enabled"), ",", "."));

@@ -1006,7 +1006,7 @@ namespace GeneXus.Programs
 			Gridresumen_bc_tipocomp_montosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRepIVATasaMin_Internalname,StringUtil.LTrim( StringUtil.NToC( A127RepIVATasaMin, 7, 3, ",", "")),StringUtil.LTrim( context.localUtil.Format( A127RepIVATasaMin, "ZZ9.999")),TempTags,"","","","","",(string)"",(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRepIVATasaMin_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)91,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
 			Gridresumen_bc_tipocomp_montosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRepIVATasaBas_Internalname,StringUtil.LTrim( StringUtil.NToC( A128RepIVATasaBas, 7, 3, ",", "")),StringUtil.LTrim( context.localUtil.Format( A128RepIVATasaBas, "ZZ9.999")),TempTags,"","","","","",(string)"",(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRepIVATasaBas_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)91,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
 			Gridresumen_bc_tipocomp_montosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRepTotMntTotal_Internalname,StringUtil.LTrim( StringUtil.NToC( A129RepTotMntTotal, 18, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( A129RepTotMntTotal, "ZZZ,ZZZ,ZZZ,ZZZ,ZZ9.99")),TempTags,"","","","","",(string)"",(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRepTotMntTotal_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)22,(short)0,(short)0,(short)91,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
-			Gridresumen_bc_tipocomp_montosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRepTotMntRetenido_Internalname,StringUtil.LTrim( StringUtil.NToC( A130RepTotMntRetenido, 18, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( A130RepTotMntRetenido, "-ZZ,ZZZ,ZZZ,ZZZ,ZZ9.99")),TempTags,"","","","","",(string)"",(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRepTotMntRetenido_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)22,(short)0,(short)0,(short)91,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+			Gridresumen_bc_tipocomp_montosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRepTotMntRetenido_Internalname,StringUtil.LTrim( StringUtil.NToC( A130RepTotMntRetenido, 18, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( A130RepTotMntRetenido, "-ZZZ,ZZZ,ZZZ,ZZZ,ZZ9.99")),TempTags,"","","","","",(string)"",(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRepTotMntRetenido_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)23,(short)0,(short)0,(short)91,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
 			Gridresumen_bc_tipocomp_montosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRepTotMntCredFisc_Internalname,StringUtil.LTrim( StringUtil.NToC( A434RepTotMntCredFisc, 18, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( A434RepTotMntCredFisc, "ZZZ,ZZZ,ZZZ,ZZZ,ZZ9.99")),TempTags,"","","","","",(string)"",(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRepTotMntCredFisc_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)22,(short)0,(short)0,(short)91,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
 			context.httpAjaxContext.ajax_sending_grid_row(Gridresumen_bc_tipocomp_montosRow);
 			GXCCtl = "Z115RepFecha_" + sGXsfl_91_idx;
@@ -1764,8 +1764,52 @@ namespace GeneXus.Programs
 			dsDefault = context.DataStore;
 			pr_default = new DataStoreProvider(context, new GeneXus.Programs.resumen_bc__default(),
 				new Object[][] {
-					 
-			new Object[] {T00022_A140RDANroHasta}		,new Object[] {T00023_A138RDASerie, T00023_A139RDANroDesde, T00023_A140RDANroHasta}		,new Object[] {T00024_A137RDUNroHasta}		,new Object[] {T00025_A135RDUSerie, T00025_A136RDUNroDesde, T00025_A137RDUNroHasta}		,new Object[] {T00026_A117RepTotMntNoGrv, T00026_A118RepTotMntExpyAsim, T00026_A119RepTotMntImpPerc, T00026_A120RepTotMntIVAenSusp, T00026_A121RepTotMntIVATasaMin, T00026_A122RepTotMntIVATasaBas, T00026_A123RepTotMntIVAOtra, T00026_A124RepMntIVATasaMin, T00026_A125RepMntIVATasaBas, T00026_A126RepMntIVAOtra, T00026_A127RepIVATasaMin, T00026_A128RepIVATasaBas, T00026_A129RepTotMntTotal, T00026_A130RepTotMntRetenido, T00026_A434RepTotMntCredFisc}		,new Object[] {T00027_A115RepFecha, T00027_A116RepCodSuc, T00027_A551RepIndPagCta3ros, T00027_A117RepTotMntNoGrv, T00027_A118RepTotMntExpyAsim, T00027_A119RepTotMntImpPerc, T00027_A120RepTotMntIVAenSusp, T00027_A121RepTotMntIVATasaMin, T00027_A122RepTotMntIVATasaBas, T00027_A123RepTotMntIVAOtra, T00027_A124RepMntIVATasaMin, T00027_A125RepMntIVATasaBas, T00027_A126RepMntIVAOtra, T00027_A127RepIVATasaMin, T00027_A128RepIVATasaBas, T00027_A129RepTotMntTotal, T00027_A130RepTotMntRetenido, T00027_A434RepTotMntCredFisc}		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,null		,new Object[] {T000229_A114RepTpoCmp}		,new Object[] {T000230_A117RepTotMntNoGrv, T000230_A118RepTotMntExpyAsim, T000230_A119RepTotMntImpPerc, T000230_A120RepTotMntIVAenSusp, T000230_A121RepTotMntIVATasaMin, T000230_A122RepTotMntIVATasaBas, T000230_A123RepTotMntIVAOtra, T000230_A124RepMntIVATasaMin, T000230_A125RepMntIVATasaBas, T000230_A126RepMntIVAOtra, T000230_A127RepIVATasaMin, T000230_A128RepIVATasaBas, T000230_A129RepTotMntTotal, T000230_A130RepTotMntRetenido, T000230_A434RepTotMntCredFisc}		,new Object[] {}		,null		,null		,null		,new Object[] {T000235_A115RepFecha, T000235_A116RepCodSuc, T000235_A551RepIndPagCta3ros}		,new Object[] {T000236_A137RDUNroHasta}		,new Object[] {}		,null		,null		,null		,new Object[] {T000241_A135RDUSerie, T000241_A136RDUNroDesde}		,new Object[] {T000242_A140RDANroHasta}		,new Object[] {}		,null		,null		,null		,new Object[] {T000247_A138RDASerie, T000247_A139RDANroDesde}
+					 new Object[] {T00022_A140RDANroHasta}
+					,new Object[] {T00023_A138RDASerie, T00023_A139RDANroDesde, T00023_A140RDANroHasta}
+					,new Object[] {T00024_A137RDUNroHasta}
+					,new Object[] {T00025_A135RDUSerie, T00025_A136RDUNroDesde, T00025_A137RDUNroHasta}
+					,new Object[] {T00026_A117RepTotMntNoGrv, T00026_A118RepTotMntExpyAsim, T00026_A119RepTotMntImpPerc, T00026_A120RepTotMntIVAenSusp, T00026_A121RepTotMntIVATasaMin, T00026_A122RepTotMntIVATasaBas, T00026_A123RepTotMntIVAOtra, T00026_A124RepMntIVATasaMin, T00026_A125RepMntIVATasaBas, T00026_A126RepMntIVAOtra, T00026_A127RepIVATasaMin, T00026_A128RepIVATasaBas, T00026_A129RepTotMntTotal, T00026_A130RepTotMntRetenido, T00026_A434RepTotMntCredFisc}
+					,new Object[] {T00027_A115RepFecha, T00027_A116RepCodSuc, T00027_A551RepIndPagCta3ros, T00027_A117RepTotMntNoGrv, T00027_A118RepTotMntExpyAsim, T00027_A119RepTotMntImpPerc, T00027_A120RepTotMntIVAenSusp, T00027_A121RepTotMntIVATasaMin, T00027_A122RepTotMntIVATasaBas, T00027_A123RepTotMntIVAOtra, T00027_A124RepMntIVATasaMin, T00027_A125RepMntIVATasaBas, T00027_A126RepMntIVAOtra, T00027_A127RepIVATasaMin, T00027_A128RepIVATasaBas, T00027_A129RepTotMntTotal, T00027_A130RepTotMntRetenido, T00027_A434RepTotMntCredFisc}
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,null
+					,new Object[] {T000229_A114RepTpoCmp}
+					,new Object[] {T000230_A117RepTotMntNoGrv, T000230_A118RepTotMntExpyAsim, T000230_A119RepTotMntImpPerc, T000230_A120RepTotMntIVAenSusp, T000230_A121RepTotMntIVATasaMin, T000230_A122RepTotMntIVATasaBas, T000230_A123RepTotMntIVAOtra, T000230_A124RepMntIVATasaMin, T000230_A125RepMntIVATasaBas, T000230_A126RepMntIVAOtra, T000230_A127RepIVATasaMin, T000230_A128RepIVATasaBas, T000230_A129RepTotMntTotal, T000230_A130RepTotMntRetenido, T000230_A434RepTotMntCredFisc}
+					,new Object[] {}
+					,null
+					,null
+					,null
+					,new Object[] {T000235_A115RepFecha, T000235_A116RepCodSuc, T000235_A551RepIndPagCta3ros}
+					,new Object[] {T000236_A137RDUNroHasta}
+					,new Object[] {}
+					,null
+					,null
+					,null
+					,new Object[] {T000241_A135RDUSerie, T000241_A136RDUNroDesde}
+					,new Object[] {T000242_A140RDANroHasta}
+					,new Object[] {}
+					,null
+					,null
+					,null
+					,new Object[] {T000247_A138RDASerie, T000247_A139RDANroDesde}
 				}
 			);
 		}

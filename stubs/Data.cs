@@ -133,7 +133,7 @@ namespace GeneXus.Data.NTier
       {
          close(cursor);
          Cursor c = cursors[cursor];
-         bool select = c.Sql.StartsWith("SELECT");
+         bool select = c.Sql.StartsWith("SELECT", StringComparison.Ordinal);
          status[cursor] = 0;
          try
          {

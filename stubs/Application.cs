@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime's request context (GeneXus.Application), written from the page's
+// Stand-in for the page's runtime: request context (GeneXus.Application), written from the page's
 // calls: the response, the request method, the message table, and commit and rollback of the data store.
 using System.Collections.Generic;
 using System.Web;

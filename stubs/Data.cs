@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime's data layer (GeneXus.Data, GeneXus.Data.NTier, GeneXus.Cache),
+// Stand-in for the page's runtime: data layer (GeneXus.Data, GeneXus.Data.NTier, GeneXus.Cache),
 // written from the page's calls: numbered cursors over SQLite through Mono.Data.Sqlite, one
 // connection per request. The first write or lock-read of a request begins an immediate
 // transaction; a lock held by another connection is reported at once as status 103.

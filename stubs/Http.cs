@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime's web page base (GeneXus.Http), written from the page's calls:
+// Stand-in for the page's runtime: web page base (GeneXus.Http), written from the page's calls:
 // the HTTP handler that builds the context, writes the page shell and its small client script,
 // runs the page and closes its connection. The page is never in an Ajax call here.
 using System.Web;

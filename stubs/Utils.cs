@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime's string, number and date helpers and its message list
+// Stand-in for the page's runtime: string, number and date helpers and its message list
 // (GeneXus.Utils), written from the page's calls.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime's grid and form controls (GeneXus.WebControls), written from the
+// Stand-in for the page's runtime: grid and form controls (GeneXus.WebControls), written from the
 // page's calls: a grid row collects its edit cells and hidden fields, and the grid writes it as a <tr>.
 using System.Text;
 using System.Web;

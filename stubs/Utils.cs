@@ -57,11 +57,11 @@ namespace GeneXus.Utils
       static bool TryDate( string text, int format, out DateTime date )
       {
          date = DateTime.MinValue;
-         string[] parts = text.Trim().Split('/', '-');
          if ( text.Trim().Length == 0 )
          {
             return true;
          }
+         string[] parts = text.Trim().Split('/', '-');
          int day, month, year;
          string yearText = parts.Length == 3 ? parts[format == 2 ? 2 : 0] : "";
          if ( ( yearText.Length != 2 && yearText.Length != 4 ) || ! int.TryParse(yearText, out year) || ! int.TryParse(parts[1], out month)

@@ -8,6 +8,7 @@ port=${1:?usage: start.sh PORT}
 db="$root/$(sed -n 's/.*key="DatabaseFile" value="\([^"]*\)".*/\1/p' "$root/web.config")"
 [ -f "$db" ] || sqlite3 "$db" < "$root/schema.sql"
 run=$(mktemp -d)
+chmod 711 "$run" # nginx's workers, as nobody when started as root, reach their temp folders
 cat > "$run/nginx.conf" <<CONF
 daemon off;
 pid $run/nginx.pid;

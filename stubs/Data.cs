@@ -1,7 +1,8 @@
 // Stand-in for the page's runtime: data layer (GeneXus.Data, GeneXus.Data.NTier, GeneXus.Cache),
 // written from the page's calls: numbered cursors over SQLite through Mono.Data.Sqlite, one
 // connection per request. The first write or lock-read of a request begins an immediate
-// transaction; a lock held by another connection is reported at once as status 103.
+// transaction. A lock-read meets another connection's lock with status 103 at once; any other
+// statement waits up to five seconds for it, then fails the request with its error.
 using System;
 using System.Collections.Concurrent;
 using System.Configuration;
@@ -20,7 +21,7 @@ namespace GeneXus.Data
       public readonly GeneXus.Cache.SmartCacheProvider SmartCacheProvider = new GeneXus.Cache.SmartCacheProvider();
 
       // The database file is the DatabaseFile setting, relative to the application's folder.
-      internal SqliteCommand Command( string sql )
+      internal SqliteCommand Command( string sql, bool lockRead )
       {
          if ( connection == null )
          {
@@ -29,15 +30,15 @@ namespace GeneXus.Data
          }
          SqliteCommand command = connection.CreateCommand();
          command.CommandText = sql;
-         command.CommandTimeout = 0;
+         command.CommandTimeout = lockRead ? 0 : 5;
          return command;
       }
 
-      internal void BeginWork( )
+      internal void BeginWork( bool lockRead )
       {
          if ( ! inTransaction )
          {
-            Command("BEGIN IMMEDIATE").ExecuteNonQuery();
+            Command("BEGIN IMMEDIATE", lockRead).ExecuteNonQuery();
             inTransaction = true;
          }
       }
@@ -48,7 +49,7 @@ namespace GeneXus.Data
          if ( inTransaction )
          {
             inTransaction = false;
-            Command(sql).ExecuteNonQuery();
+            Command(sql, false).ExecuteNonQuery();
          }
       }
 
@@ -110,8 +111,8 @@ namespace GeneXus.Data.NTier
       Cursor[] getCursors( );
    }
 
-   // Status: 101 no row or end of rows, 1 duplicate key, 103 locked, 0 otherwise. A select's
-   // columns fill that cursor's buffers (one-element arrays) in order.
+   // Status: 101 no row or end of rows, 1 duplicate key, 103 locked (lock-reads), 0 otherwise.
+   // A select's columns fill that cursor's buffers (one-element arrays) in order.
    public class DataStoreProvider : IDataStoreProvider
    {
       readonly GxDataStore dataStore;
@@ -139,9 +140,9 @@ namespace GeneXus.Data.NTier
          {
             if ( c.LockRead || ! select )
             {
-               dataStore.BeginWork();
+               dataStore.BeginWork(c.LockRead);
             }
-            SqliteCommand command = dataStore.Command(c.Sql);
+            SqliteCommand command = dataStore.Command(c.Sql, c.LockRead);
             foreach ( Object parm in parms )
             {
                // Dates are kept as yyyy-MM-dd and amounts as exact text.
@@ -162,7 +163,7 @@ namespace GeneXus.Data.NTier
          {
             status[cursor] = 1;
          }
-         catch ( SqliteException e ) when ( e.ErrorCode == SQLiteErrorCode.Busy || e.ErrorCode == SQLiteErrorCode.Locked )
+         catch ( SqliteException e ) when ( c.LockRead && ( e.ErrorCode == SQLiteErrorCode.Busy || e.ErrorCode == SQLiteErrorCode.Locked ) )
          {
             status[cursor] = 103;
          }

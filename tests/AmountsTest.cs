@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -46,6 +47,8 @@ public class AmountsTest : PageTest
       {
          new SqliteCommand("BEGIN IMMEDIATE", other).ExecuteNonQuery();
          Assert.Equal(new[] {"ResumenTipoCompMontos está bloqueado por otro usuario"}, Messages(Post("REPTOTMNTNOGRV_00010001", "1,00", "nIsMod_110_00010001", "1")));
+         // An insert waits for the lock, then fails the request.
+         Assert.ThrowsAny<Exception>(() => Post("REPFECHA_00030001", "03/12/2026", "REPCODSUC_00030001", "3", "nIsMod_110_00030001", "1"));
       }
       string html = Post("REPFECHA_00030001", "02/12/2026", "REPCODSUC_00030001", "2", "REPINDPAGCTA3ROS_00030001", "1", "REPTOTMNTNOGRV_00030001", "3", "nIsMod_110_00030001", "1");
       Assert.Equal(new[] {"Ya existe un registro con esa clave"}, Messages(html));

@@ -352,7 +352,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0214( )
 		{
-			pr_default.close(7);
+			pr_default.close(27);
 		}
 
 		protected void AfterConfirm0214( )
@@ -890,7 +890,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd02110( )
 		{
-			pr_default.close(5);
+			pr_default.close(33);
 		}
 
 		protected void AfterConfirm02110( )

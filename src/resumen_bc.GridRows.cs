@@ -23,12 +23,11 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void ReadRow02110( )
 		{
-			nGXsfl_91_idx = (short)(nGXsfl_91_idx+1);
+			nGXsfl_91_idx = nGXsfl_91_idx+1;
 			// The row suffix is this grid's index padded to four digits followed by the outer
 			// grid's suffix, so the same inner row number under different outer rows gives
 			// distinct control names. For example, inner row 3 under outer suffix "0002" gives
-			// "00030002". The index is a short and the pad width is four, so the scheme assumes
-			// fewer than 10000 inner rows.
+			// "00030002". The pad width is four, so the scheme assumes fewer than 10000 inner rows.
 			sGXsfl_91_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_91_idx), 4, 0)), 4, "0") + sGXsfl_76_idx;
 			edtRepFecha_Internalname = "REPFECHA_"+sGXsfl_91_idx;
 			edtRepCodSuc_Internalname = "REPCODSUC_"+sGXsfl_91_idx;
@@ -89,7 +88,7 @@ namespace GeneXus.Programs
 			// three parses must use the same separators or the checked value and the stored value
 			// could differ. Accepted range is 0 to 9999, and the value is stored as short, which
 			// that range fits.
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepCodSuc_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepCodSuc_Internalname), ",", ".") <= Convert.ToDecimal( 9999 )) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepCodSuc_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepCodSuc_Internalname), ",", ".") <= 9999 ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPCODSUC");
 				AnyError = 1;
@@ -103,7 +102,7 @@ namespace GeneXus.Programs
 				A116RepCodSuc = (short)(context.localUtil.CToN( cgiGet(edtRepCodSuc_Internalname), ",", "."));
 			}
 			// Same 0 to 9999 range and short storage as the branch code above.
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepIndPagCta3ros_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepIndPagCta3ros_Internalname), ",", ".") <= Convert.ToDecimal( 9999 )) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepIndPagCta3ros_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepIndPagCta3ros_Internalname), ",", ".") <= 9999 ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPINDPAGCTA3ROS");
 				AnyError = 1;
@@ -119,7 +118,7 @@ namespace GeneXus.Programs
 			// Amount fields accept 0 to 999999999999999.99, which is fifteen integer digits and
 			// two decimals. Negative amounts are rejected here; the withheld total below is the
 			// only field with a negative lower bound.
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntNoGrv_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntNoGrv_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntNoGrv_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntNoGrv_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTNOGRV");
 				AnyError = 1;
@@ -132,7 +131,7 @@ namespace GeneXus.Programs
 			{
 				A117RepTotMntNoGrv = context.localUtil.CToN( cgiGet(edtRepTotMntNoGrv_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntExpyAsim_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntExpyAsim_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntExpyAsim_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntExpyAsim_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTEXPYASIM");
 				AnyError = 1;
@@ -145,7 +144,7 @@ namespace GeneXus.Programs
 			{
 				A118RepTotMntExpyAsim = context.localUtil.CToN( cgiGet(edtRepTotMntExpyAsim_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntImpPerc_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntImpPerc_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntImpPerc_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntImpPerc_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTIMPPERC");
 				AnyError = 1;
@@ -158,7 +157,7 @@ namespace GeneXus.Programs
 			{
 				A119RepTotMntImpPerc = context.localUtil.CToN( cgiGet(edtRepTotMntImpPerc_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAenSusp_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAenSusp_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAenSusp_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAenSusp_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTIVAENSUSP");
 				AnyError = 1;
@@ -171,7 +170,7 @@ namespace GeneXus.Programs
 			{
 				A120RepTotMntIVAenSusp = context.localUtil.CToN( cgiGet(edtRepTotMntIVAenSusp_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaMin_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaMin_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaMin_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaMin_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTIVATASAMIN");
 				AnyError = 1;
@@ -184,7 +183,7 @@ namespace GeneXus.Programs
 			{
 				A121RepTotMntIVATasaMin = context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaMin_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaBas_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaBas_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaBas_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaBas_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTIVATASABAS");
 				AnyError = 1;
@@ -197,7 +196,7 @@ namespace GeneXus.Programs
 			{
 				A122RepTotMntIVATasaBas = context.localUtil.CToN( cgiGet(edtRepTotMntIVATasaBas_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAOtra_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAOtra_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAOtra_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntIVAOtra_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTIVAOTRA");
 				AnyError = 1;
@@ -210,7 +209,7 @@ namespace GeneXus.Programs
 			{
 				A123RepTotMntIVAOtra = context.localUtil.CToN( cgiGet(edtRepTotMntIVAOtra_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaMin_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaMin_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaMin_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaMin_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPMNTIVATASAMIN");
 				AnyError = 1;
@@ -223,7 +222,7 @@ namespace GeneXus.Programs
 			{
 				A124RepMntIVATasaMin = context.localUtil.CToN( cgiGet(edtRepMntIVATasaMin_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaBas_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaBas_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaBas_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepMntIVATasaBas_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPMNTIVATASABAS");
 				AnyError = 1;
@@ -236,7 +235,7 @@ namespace GeneXus.Programs
 			{
 				A125RepMntIVATasaBas = context.localUtil.CToN( cgiGet(edtRepMntIVATasaBas_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepMntIVAOtra_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepMntIVAOtra_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepMntIVAOtra_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepMntIVAOtra_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPMNTIVAOTRA");
 				AnyError = 1;
@@ -251,7 +250,7 @@ namespace GeneXus.Programs
 			}
 			// Rate fields have a narrower range, 0 to 999.999, which is three integer digits and
 			// three decimals, unlike the two-decimal amounts.
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepIVATasaMin_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepIVATasaMin_Internalname), ",", ".") <= 999.999m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepIVATasaMin_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepIVATasaMin_Internalname), ",", ".") <= 999.999m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPIVATASAMIN");
 				AnyError = 1;
@@ -264,7 +263,7 @@ namespace GeneXus.Programs
 			{
 				A127RepIVATasaMin = context.localUtil.CToN( cgiGet(edtRepIVATasaMin_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepIVATasaBas_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepIVATasaBas_Internalname), ",", ".") <= 999.999m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepIVATasaBas_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepIVATasaBas_Internalname), ",", ".") <= 999.999m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPIVATASABAS");
 				AnyError = 1;
@@ -277,7 +276,7 @@ namespace GeneXus.Programs
 			{
 				A128RepIVATasaBas = context.localUtil.CToN( cgiGet(edtRepIVATasaBas_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntTotal_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntTotal_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntTotal_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntTotal_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTTOTAL");
 				AnyError = 1;
@@ -306,7 +305,7 @@ namespace GeneXus.Programs
 			{
 				A130RepTotMntRetenido = context.localUtil.CToN( cgiGet(edtRepTotMntRetenido_Internalname), ",", ".");
 			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntCredFisc_Internalname), ",", ".") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet(edtRepTotMntCredFisc_Internalname), ",", ".") <= 999999999999999.99m ) ) )
+			if ( ! ( ( context.localUtil.CToN( cgiGet(edtRepTotMntCredFisc_Internalname), ",", ".") >= 0 ) && ( context.localUtil.CToN( cgiGet(edtRepTotMntCredFisc_Internalname), ",", ".") <= 999999999999999.99m ) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "REPTOTMNTCREDFISC");
 				AnyError = 1;
@@ -379,7 +378,7 @@ namespace GeneXus.Programs
 		{
 			// The index is advanced before the names are built, so the first row added after a
 			// reset to 0 gets suffix "0001" followed by the outer suffix.
-			nGXsfl_136_idx = (short)(nGXsfl_136_idx+1);
+			nGXsfl_136_idx = nGXsfl_136_idx+1;
 			sGXsfl_136_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_136_idx), 4, 0)), 4, "0") + sGXsfl_76_idx;
 			edtRDUSerie_Internalname = "RDUSERIE_"+sGXsfl_136_idx;
 			edtRDUNroDesde_Internalname = "RDUNRODESDE_"+sGXsfl_136_idx;

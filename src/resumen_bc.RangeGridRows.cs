@@ -36,16 +36,16 @@ namespace GeneXus.Programs {
          {
             subGridresumen_bc_tipocomp_rangoutil_Linesclass = subGridresumen_bc_tipocomp_rangoutil_Class+"Odd";
          }
-         subGridresumen_bc_tipocomp_rangoutil_Backcolor = (int)(0xFFFFFF);
+         subGridresumen_bc_tipocomp_rangoutil_Backcolor = 0xFFFFFF;
       }
       else if ( subGridresumen_bc_tipocomp_rangoutil_Backcolorstyle == 3 )
       {
          subGridresumen_bc_tipocomp_rangoutil_Backstyle = 1;
          // In style 3 the color alternates on the row counter, so the counter must already be
          // advanced when this runs. Even rows get the "Even" class, odd rows get "Odd".
-         if ( ((int)((nGXsfl_136_idx) % (2))) == 0 )
+         if ( nGXsfl_136_idx % 2 == 0 )
          {
-            subGridresumen_bc_tipocomp_rangoutil_Backcolor = (int)(0x0);
+            subGridresumen_bc_tipocomp_rangoutil_Backcolor = 0x0;
             if ( StringUtil.StrCmp(subGridresumen_bc_tipocomp_rangoutil_Class, "") != 0 )
             {
                subGridresumen_bc_tipocomp_rangoutil_Linesclass = subGridresumen_bc_tipocomp_rangoutil_Class+"Even";
@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            subGridresumen_bc_tipocomp_rangoutil_Backcolor = (int)(0xFFFFFF);
+            subGridresumen_bc_tipocomp_rangoutil_Backcolor = 0xFFFFFF;
             if ( StringUtil.StrCmp(subGridresumen_bc_tipocomp_rangoutil_Class, "") != 0 )
             {
                subGridresumen_bc_tipocomp_rangoutil_Linesclass = subGridresumen_bc_tipocomp_rangoutil_Class+"Odd";
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
       ClassString = "Attribute";
       StyleString = "";
       ROClassString = ClassString;
-      Gridresumen_bc_tipocomp_rangoutilRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRDUSerie_Internalname,StringUtil.RTrim( A135RDUSerie),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";"+"gx.evt.onblur(137);\"","","","","","",(string)edtRDUSerie_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRDUSerie_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)2,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+      Gridresumen_bc_tipocomp_rangoutilRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtRDUSerie_Internalname,StringUtil.RTrim( A135RDUSerie),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";"+"gx.evt.onblur(137);\"","","","","","",edtRDUSerie_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtRDUSerie_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)-1,true,"","left"});
       TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_16_" + sGXsfl_136_idx + "',1);gx.fn.setControlValue('nIsMod_14_" + sGXsfl_76_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 138,''," + "false" + ",'" + sGXsfl_136_idx + "',136)\"";
       ClassString = "Attribute";
       StyleString = "";
@@ -75,14 +75,14 @@ namespace GeneXus.Programs {
       // The value is sent twice: as a plain seven-digit number with no group separator for
       // posting, and formatted with the "ZZZZZZ9" picture for display. On blur the client checks
       // that it is an integer.
-      Gridresumen_bc_tipocomp_rangoutilRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRDUNroDesde_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A136RDUNroDesde), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A136RDUNroDesde), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(138);\"","","","","","",(string)edtRDUNroDesde_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRDUNroDesde_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+      Gridresumen_bc_tipocomp_rangoutilRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtRDUNroDesde_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A136RDUNroDesde), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A136RDUNroDesde), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(138);\"","","","","","",edtRDUNroDesde_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtRDUNroDesde_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
       TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_16_" + sGXsfl_136_idx + "',1);gx.fn.setControlValue('nIsMod_14_" + sGXsfl_76_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 139,''," + "false" + ",'" + sGXsfl_136_idx + "',136)\"";
       ClassString = "Attribute";
       StyleString = "";
       ROClassString = ClassString;
       // The display text is left-trimmed only while the field is enabled. A read-only field keeps
       // the picture's leading padding, so it shows right-aligned in the fixed width.
-      Gridresumen_bc_tipocomp_rangoutilRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRDUNroHasta_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A137RDUNroHasta), 7, 0, ",", "")),((edtRDUNroHasta_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A137RDUNroHasta), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A137RDUNroHasta), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(139);\"","","","","","",(string)edtRDUNroHasta_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRDUNroHasta_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+      Gridresumen_bc_tipocomp_rangoutilRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtRDUNroHasta_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A137RDUNroHasta), 7, 0, ",", "")),((edtRDUNroHasta_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A137RDUNroHasta), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A137RDUNroHasta), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(139);\"","","","","","",edtRDUNroHasta_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtRDUNroHasta_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)136,(short)1,(short)-1,(short)0,true,"","right"});
       // Properties sent between this call and the call with null are tied to this grid row in the
       // Ajax response. The closing null call must come after the last hidden field.
       context.httpAjaxContext.ajax_sending_grid_row(Gridresumen_bc_tipocomp_rangoutilRow);
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
       // Advance the row counter before building the suffix, so the names read back match those
       // written by the send pass for the same row. The first row read gets index 1 when the
       // counter starts at 0.
-      nGXsfl_136_idx = (int)(nGXsfl_136_idx+1);
+      nGXsfl_136_idx = nGXsfl_136_idx+1;
       // The row suffix is the row number padded to four digits plus the parent row suffix. For
       // example, row 3 under parent suffix "0002" gives "00030002". Field names then stay unique
       // across the nested grids.
@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
       // A value outside 0 to 9999999 does not fit the seven-digit field. It is reported, focus
       // moves to the field, and 0 is stored in its place, so the row still loads with an error
       // flag set.
-      if ( ( ( context.localUtil.CToN( cgiGet( edtRDUNroDesde_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtRDUNroDesde_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) ) )
+      if ( ( ( context.localUtil.CToN( cgiGet( edtRDUNroDesde_Internalname), ",", ".") < 0 ) ) || ( ( context.localUtil.CToN( cgiGet( edtRDUNroDesde_Internalname), ",", ".") > 9999999 ) ) )
       {
          GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "RDUNRODESDE");
          AnyError = 1;
@@ -142,7 +142,7 @@ namespace GeneXus.Programs {
       }
       // The same range rule as the from number applies. Both checks run even when the first one
       // fails, so every bad field in the row gets its own message.
-      if ( ( ( context.localUtil.CToN( cgiGet( edtRDUNroHasta_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtRDUNroHasta_Internalname), ",", ".") > Convert.ToDecimal( 9999999 )) ) )
+      if ( ( ( context.localUtil.CToN( cgiGet( edtRDUNroHasta_Internalname), ",", ".") < 0 ) ) || ( ( context.localUtil.CToN( cgiGet( edtRDUNroHasta_Internalname), ",", ".") > 9999999 ) ) )
       {
          GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "RDUNROHASTA");
          AnyError = 1;
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
    /// </summary>
    protected void AddRow0217( )
    {
-      nGXsfl_146_idx = (int)(nGXsfl_146_idx+1);
+      nGXsfl_146_idx = nGXsfl_146_idx+1;
       // The suffix is built the same way as for the used-range grid: four padded digits followed
       // by the parent suffix. Grid 146 and grid 136 keep their own counters.
       sGXsfl_146_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_146_idx), 4, 0)), 4, "0") + sGXsfl_76_idx;
@@ -217,14 +217,14 @@ namespace GeneXus.Programs {
          {
             subGridresumen_bc_tipocomp_rangoanul_Linesclass = subGridresumen_bc_tipocomp_rangoanul_Class+"Odd";
          }
-         subGridresumen_bc_tipocomp_rangoanul_Backcolor = (int)(0xFFFFFF);
+         subGridresumen_bc_tipocomp_rangoanul_Backcolor = 0xFFFFFF;
       }
       else if ( subGridresumen_bc_tipocomp_rangoanul_Backcolorstyle == 3 )
       {
          subGridresumen_bc_tipocomp_rangoanul_Backstyle = 1;
-         if ( ((int)((nGXsfl_146_idx) % (2))) == 0 )
+         if ( nGXsfl_146_idx % 2 == 0 )
          {
-            subGridresumen_bc_tipocomp_rangoanul_Backcolor = (int)(0x0);
+            subGridresumen_bc_tipocomp_rangoanul_Backcolor = 0x0;
             if ( StringUtil.StrCmp(subGridresumen_bc_tipocomp_rangoanul_Class, "") != 0 )
             {
                subGridresumen_bc_tipocomp_rangoanul_Linesclass = subGridresumen_bc_tipocomp_rangoanul_Class+"Even";
@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            subGridresumen_bc_tipocomp_rangoanul_Backcolor = (int)(0xFFFFFF);
+            subGridresumen_bc_tipocomp_rangoanul_Backcolor = 0xFFFFFF;
             if ( StringUtil.StrCmp(subGridresumen_bc_tipocomp_rangoanul_Class, "") != 0 )
             {
                subGridresumen_bc_tipocomp_rangoanul_Linesclass = subGridresumen_bc_tipocomp_rangoanul_Class+"Odd";
@@ -245,18 +245,18 @@ namespace GeneXus.Programs {
       ClassString = "Attribute";
       StyleString = "";
       ROClassString = ClassString;
-      Gridresumen_bc_tipocomp_rangoanulRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRDASerie_Internalname,StringUtil.RTrim( A138RDASerie),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";"+"gx.evt.onblur(147);\"","","","","","",(string)edtRDASerie_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRDASerie_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)2,(short)0,(short)0,(short)146,(short)1,(short)-1,(short)-1,(bool)true,(string)"",(string)"left"});
+      Gridresumen_bc_tipocomp_rangoanulRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtRDASerie_Internalname,StringUtil.RTrim( A138RDASerie),"",TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";"+"gx.evt.onblur(147);\"","","","","","",edtRDASerie_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtRDASerie_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)146,(short)1,(short)-1,(short)-1,true,"","left"});
       TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_17_" + sGXsfl_146_idx + "',1);gx.fn.setControlValue('nIsMod_14_" + sGXsfl_76_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 148,''," + "false" + ",'" + sGXsfl_146_idx + "',146)\"";
       ClassString = "Attribute";
       StyleString = "";
       ROClassString = ClassString;
-      Gridresumen_bc_tipocomp_rangoanulRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRDANroDesde_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A139RDANroDesde), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A139RDANroDesde), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(148);\"","","","","","",(string)edtRDANroDesde_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRDANroDesde_Enabled,(short)1,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)146,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+      Gridresumen_bc_tipocomp_rangoanulRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtRDANroDesde_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A139RDANroDesde), 7, 0, ",", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A139RDANroDesde), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(148);\"","","","","","",edtRDANroDesde_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtRDANroDesde_Enabled,(short)1,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)146,(short)1,(short)-1,(short)0,true,"","right"});
       TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_17_" + sGXsfl_146_idx + "',1);gx.fn.setControlValue('nIsMod_14_" + sGXsfl_76_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 149,''," + "false" + ",'" + sGXsfl_146_idx + "',146)\"";
       ClassString = "Attribute";
       StyleString = "";
       ROClassString = ClassString;
       // The to-number trims its display text only when enabled, just as in the used-range grid.
-      Gridresumen_bc_tipocomp_rangoanulRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRDANroHasta_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A140RDANroHasta), 7, 0, ",", "")),((edtRDANroHasta_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A140RDANroHasta), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A140RDANroHasta), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(149);\"","","","","","",(string)edtRDANroHasta_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRDANroHasta_Enabled,(short)0,(string)"text",(string)"",(short)0,(string)"px",(short)17,(string)"px",(short)7,(short)0,(short)0,(short)146,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right"});
+      Gridresumen_bc_tipocomp_rangoanulRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtRDANroHasta_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A140RDANroHasta), 7, 0, ",", "")),((edtRDANroHasta_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A140RDANroHasta), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A140RDANroHasta), "ZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,'.');;"+"gx.evt.onblur(149);\"","","","","","",edtRDANroHasta_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtRDANroHasta_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)146,(short)1,(short)-1,(short)0,true,"","right"});
       context.httpAjaxContext.ajax_sending_grid_row(Gridresumen_bc_tipocomp_rangoanulRow);
       GXCCtl = "Z138RDASerie_" + sGXsfl_146_idx;
       GxWebStd.gx_hidden_field( context, GXCCtl, StringUtil.RTrim( Z138RDASerie));

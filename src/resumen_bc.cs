@@ -1953,21 +1953,21 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class resumen_bc__default : IDataStoreHelper
 	{
-		const string TipoComp = "EmpresaId = ? AND RepRUCEmisor = ? AND RepFechaResumen = ? AND RepSecEnvio = ? AND RepTpoCmp = ?";
-		const string Montos = TipoComp + " AND RepFecha = ? AND RepCodSuc = ? AND RepIndPagCta3ros = ?";
-		const string RangoUtil = TipoComp + " AND RDUSerie = ? AND RDUNroDesde = ?";
-		const string RangoAnul = TipoComp + " AND RDASerie = ? AND RDANroDesde = ?";
-		const string Amounts = "RepTotMntNoGrv, RepTotMntExpyAsim, RepTotMntImpPerc, RepTotMntIVAenSusp, RepTotMntIVATasaMin, RepTotMntIVATasaBas, RepTotMntIVAOtra, RepMntIVATasaMin, RepMntIVATasaBas, RepMntIVAOtra, RepIVATasaMin, RepIVATasaBas, RepTotMntTotal, RepTotMntRetenido, RepTotMntCredFisc";
+		const string TipoCompKey = "EmpresaId = ? AND RepRUCEmisor = ? AND RepFechaResumen = ? AND RepSecEnvio = ? AND RepTpoCmp = ?";
+		const string MontosKey = TipoCompKey + " AND RepFecha = ? AND RepCodSuc = ? AND RepIndPagCta3ros = ?";
+		const string RangoUtilKey = TipoCompKey + " AND RDUSerie = ? AND RDUNroDesde = ?";
+		const string RangoAnulKey = TipoCompKey + " AND RDASerie = ? AND RDANroDesde = ?";
+		const string AmountColumns = "RepTotMntNoGrv, RepTotMntExpyAsim, RepTotMntImpPerc, RepTotMntIVAenSusp, RepTotMntIVATasaMin, RepTotMntIVATasaBas, RepTotMntIVAOtra, RepMntIVATasaMin, RepMntIVATasaBas, RepMntIVAOtra, RepIVATasaMin, RepIVATasaBas, RepTotMntTotal, RepTotMntRetenido, RepTotMntCredFisc";
 
 		public Cursor[] getCursors( )
 		{
 			return new Cursor[] {
-				 new Cursor("SELECT RDANroHasta FROM ResumenTipoCompRangoAnul WHERE " + RangoAnul, true) /* T00022 */
-				,new Cursor("SELECT RDASerie, RDANroDesde, RDANroHasta FROM ResumenTipoCompRangoAnul WHERE " + RangoAnul) /* T00023 */
-				,new Cursor("SELECT RDUNroHasta FROM ResumenTipoCompRangoUtil WHERE " + RangoUtil, true) /* T00024 */
-				,new Cursor("SELECT RDUSerie, RDUNroDesde, RDUNroHasta FROM ResumenTipoCompRangoUtil WHERE " + RangoUtil) /* T00025 */
-				,new Cursor("SELECT " + Amounts + " FROM ResumenTipoCompMontos WHERE " + Montos, true) /* T00026 */
-				,new Cursor("SELECT RepFecha, RepCodSuc, RepIndPagCta3ros, " + Amounts + " FROM ResumenTipoCompMontos WHERE " + Montos) /* T00027 */
+				 new Cursor("SELECT RDANroHasta FROM ResumenTipoCompRangoAnul WHERE " + RangoAnulKey, true) /* T00022 */
+				,new Cursor("SELECT RDASerie, RDANroDesde, RDANroHasta FROM ResumenTipoCompRangoAnul WHERE " + RangoAnulKey) /* T00023 */
+				,new Cursor("SELECT RDUNroHasta FROM ResumenTipoCompRangoUtil WHERE " + RangoUtilKey, true) /* T00024 */
+				,new Cursor("SELECT RDUSerie, RDUNroDesde, RDUNroHasta FROM ResumenTipoCompRangoUtil WHERE " + RangoUtilKey) /* T00025 */
+				,new Cursor("SELECT " + AmountColumns + " FROM ResumenTipoCompMontos WHERE " + MontosKey, true) /* T00026 */
+				,new Cursor("SELECT RepFecha, RepCodSuc, RepIndPagCta3ros, " + AmountColumns + " FROM ResumenTipoCompMontos WHERE " + MontosKey) /* T00027 */
 				,null
 				,null
 				,null
@@ -1990,24 +1990,24 @@ namespace GeneXus.Programs
 				,null
 				,null
 				,new Cursor("SELECT RepTpoCmp FROM ResumenTipoComp WHERE EmpresaId = ? AND RepRUCEmisor = ? AND RepFechaResumen = ? AND RepSecEnvio = ? ORDER BY RepTpoCmp") /* T000229 */
-				,new Cursor("SELECT " + Amounts + " FROM ResumenTipoCompMontos WHERE " + Montos) /* T000230 */
-				,new Cursor("SELECT 1 FROM ResumenTipoCompMontos WHERE " + Montos) /* T000231 */
-				,new Cursor("INSERT INTO ResumenTipoCompMontos (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RepFecha, RepCodSuc, RepIndPagCta3ros, " + Amounts + ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)") /* T000232 */
-				,new Cursor("UPDATE ResumenTipoCompMontos SET RepTotMntNoGrv = ?, RepTotMntExpyAsim = ?, RepTotMntImpPerc = ?, RepTotMntIVAenSusp = ?, RepTotMntIVATasaMin = ?, RepTotMntIVATasaBas = ?, RepTotMntIVAOtra = ?, RepMntIVATasaMin = ?, RepMntIVATasaBas = ?, RepMntIVAOtra = ?, RepIVATasaMin = ?, RepIVATasaBas = ?, RepTotMntTotal = ?, RepTotMntRetenido = ?, RepTotMntCredFisc = ? WHERE " + Montos) /* T000233 */
-				,new Cursor("DELETE FROM ResumenTipoCompMontos WHERE " + Montos) /* T000234 */
-				,new Cursor("SELECT RepFecha, RepCodSuc, RepIndPagCta3ros FROM ResumenTipoCompMontos WHERE " + TipoComp + " ORDER BY RepFecha, RepCodSuc, RepIndPagCta3ros") /* T000235 */
-				,new Cursor("SELECT RDUNroHasta FROM ResumenTipoCompRangoUtil WHERE " + RangoUtil) /* T000236 */
-				,new Cursor("SELECT 1 FROM ResumenTipoCompRangoUtil WHERE " + RangoUtil) /* T000237 */
+				,new Cursor("SELECT " + AmountColumns + " FROM ResumenTipoCompMontos WHERE " + MontosKey) /* T000230 */
+				,new Cursor("SELECT 1 FROM ResumenTipoCompMontos WHERE " + MontosKey) /* T000231 */
+				,new Cursor("INSERT INTO ResumenTipoCompMontos (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RepFecha, RepCodSuc, RepIndPagCta3ros, " + AmountColumns + ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)") /* T000232 */
+				,new Cursor("UPDATE ResumenTipoCompMontos SET RepTotMntNoGrv = ?, RepTotMntExpyAsim = ?, RepTotMntImpPerc = ?, RepTotMntIVAenSusp = ?, RepTotMntIVATasaMin = ?, RepTotMntIVATasaBas = ?, RepTotMntIVAOtra = ?, RepMntIVATasaMin = ?, RepMntIVATasaBas = ?, RepMntIVAOtra = ?, RepIVATasaMin = ?, RepIVATasaBas = ?, RepTotMntTotal = ?, RepTotMntRetenido = ?, RepTotMntCredFisc = ? WHERE " + MontosKey) /* T000233 */
+				,new Cursor("DELETE FROM ResumenTipoCompMontos WHERE " + MontosKey) /* T000234 */
+				,new Cursor("SELECT RepFecha, RepCodSuc, RepIndPagCta3ros FROM ResumenTipoCompMontos WHERE " + TipoCompKey + " ORDER BY RepFecha, RepCodSuc, RepIndPagCta3ros") /* T000235 */
+				,new Cursor("SELECT RDUNroHasta FROM ResumenTipoCompRangoUtil WHERE " + RangoUtilKey) /* T000236 */
+				,new Cursor("SELECT 1 FROM ResumenTipoCompRangoUtil WHERE " + RangoUtilKey) /* T000237 */
 				,new Cursor("INSERT INTO ResumenTipoCompRangoUtil (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RDUSerie, RDUNroDesde, RDUNroHasta) VALUES (?, ?, ?, ?, ?, ?, ?, ?)") /* T000238 */
-				,new Cursor("UPDATE ResumenTipoCompRangoUtil SET RDUNroHasta = ? WHERE " + RangoUtil) /* T000239 */
-				,new Cursor("DELETE FROM ResumenTipoCompRangoUtil WHERE " + RangoUtil) /* T000240 */
-				,new Cursor("SELECT RDUSerie, RDUNroDesde FROM ResumenTipoCompRangoUtil WHERE " + TipoComp + " ORDER BY RDUSerie, RDUNroDesde") /* T000241 */
-				,new Cursor("SELECT RDANroHasta FROM ResumenTipoCompRangoAnul WHERE " + RangoAnul) /* T000242 */
-				,new Cursor("SELECT 1 FROM ResumenTipoCompRangoAnul WHERE " + RangoAnul) /* T000243 */
+				,new Cursor("UPDATE ResumenTipoCompRangoUtil SET RDUNroHasta = ? WHERE " + RangoUtilKey) /* T000239 */
+				,new Cursor("DELETE FROM ResumenTipoCompRangoUtil WHERE " + RangoUtilKey) /* T000240 */
+				,new Cursor("SELECT RDUSerie, RDUNroDesde FROM ResumenTipoCompRangoUtil WHERE " + TipoCompKey + " ORDER BY RDUSerie, RDUNroDesde") /* T000241 */
+				,new Cursor("SELECT RDANroHasta FROM ResumenTipoCompRangoAnul WHERE " + RangoAnulKey) /* T000242 */
+				,new Cursor("SELECT 1 FROM ResumenTipoCompRangoAnul WHERE " + RangoAnulKey) /* T000243 */
 				,new Cursor("INSERT INTO ResumenTipoCompRangoAnul (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RDASerie, RDANroDesde, RDANroHasta) VALUES (?, ?, ?, ?, ?, ?, ?, ?)") /* T000244 */
-				,new Cursor("UPDATE ResumenTipoCompRangoAnul SET RDANroHasta = ? WHERE " + RangoAnul) /* T000245 */
-				,new Cursor("DELETE FROM ResumenTipoCompRangoAnul WHERE " + RangoAnul) /* T000246 */
-				,new Cursor("SELECT RDASerie, RDANroDesde FROM ResumenTipoCompRangoAnul WHERE " + TipoComp + " ORDER BY RDASerie, RDANroDesde") /* T000247 */
+				,new Cursor("UPDATE ResumenTipoCompRangoAnul SET RDANroHasta = ? WHERE " + RangoAnulKey) /* T000245 */
+				,new Cursor("DELETE FROM ResumenTipoCompRangoAnul WHERE " + RangoAnulKey) /* T000246 */
+				,new Cursor("SELECT RDASerie, RDANroDesde FROM ResumenTipoCompRangoAnul WHERE " + TipoCompKey + " ORDER BY RDASerie, RDANroDesde") /* T000247 */
 			};
 		}
 	}
